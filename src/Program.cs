@@ -1,0 +1,10 @@
+namespace Spiel
+{
+	class Program
+	{
+		static void Main()
+		{
+			new Übergabe().Menü();
+		}
+	}
+}
